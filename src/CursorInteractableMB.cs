@@ -15,11 +15,9 @@ public class CursorInteractableMB : MonoBehaviour
         var mouseToWorld = Camera.main.ScreenToWorldPoint(mousePos);
         foreach (var c in interactionColliders)
         {
-            // A null entry ends the scan with false, so colliders listed after it are never
-            // tested.
             if (c == null)
             {
-                return false;
+                continue;
             }
             if (c.OverlapPoint(mouseToWorld))
             {
