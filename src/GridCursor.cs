@@ -1,0 +1,7 @@
+public class GridCursor
+{
+    public enum CursorType
+    {
+        Null
+    }
+}
